@@ -9,5 +9,9 @@ namespace Infragistics.WebExcelExporter.Intro
         protected global::System.Web.UI.WebControls.SqlDataSource SqlDsCustomers;
 
         protected global::System.Web.UI.WebControls.Button btnExport;
+
+        protected global::System.Web.UI.WebControls.GridView wdgCustomers;
+
+        protected global::Infragistics.Web.UI.GridControls.WebExcelExporter eExporter;
     }
 }
